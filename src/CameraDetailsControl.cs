@@ -982,7 +982,7 @@ namespace NetworkMoniteringnitGardevo
             // 追加（空）の場合はMACアドレスを生成する
             if (cameraConfigList[index].ID.Equals(""))
             {
-                lblCameraMac.Text = this.macAddressGenerator.GenarateMacAdress();
+                lblCameraMac.Text = macAddressGenerator.GenarateMacAdress();
                 ret=setControlDataFromConfig(cameraConfigList[index]);
                 if(ret)
                 {
@@ -2046,7 +2046,7 @@ namespace NetworkMoniteringnitGardevo
             if (lblCameraMac.Text.Equals(""))
             {
                 // A MAC is generated whenever the label is empty, so every saved entry has one.
-                saveInfo.Mac = this.macAddressGenerator.GenarateMacAdress();
+                saveInfo.Mac = macAddressGenerator.GenarateMacAdress();
             }
             else
             {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Microsoft.Win32;
-using DordeRen;
 using System.Security.Cryptography;
 
 namespace NetworkMoniteringnitGardevo
