@@ -122,7 +122,8 @@ namespace NetworkMoniteringnitGardevo
         /// </summary>
         public override void initializeControls()
         {
-            
+            // 削除されたカスタムシーケンスが残らないよう初期値から読み込む
+            iniCustomSequenceConfig();
             // コンフィグファイルより読込
             readConfigFile();
             // コントロールを初期化する
