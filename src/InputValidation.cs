@@ -61,10 +61,10 @@ namespace NetworkMoniteringnitGardevo
         public bool validateDomainAddressFormat(string address, ref string messageId)
         {
             string[] labels = address.Split('.');
-            bool valid = address.Length <= 253 && !Regex.IsMatch(labels[labels.Length - 1], "^[0-9]*$");
+            bool valid = address.Length <= 253 && !Regex.IsMatch(labels[labels.Length - 1], @"^[0-9]*\z");
             foreach (string label in labels)
             {
-                valid &= Regex.IsMatch(label, "^[0-9a-zA-Z_]([0-9a-zA-Z_-]{0,61}[0-9a-zA-Z_])?$");
+                valid &= Regex.IsMatch(label, @"^[0-9a-zA-Z_]([0-9a-zA-Z_-]{0,61}[0-9a-zA-Z_])?\z");
             }
             if (!valid)
             {
@@ -144,7 +144,7 @@ namespace NetworkMoniteringnitGardevo
         /// </summary>
         private bool validateCharacters(string text, string classHead, string permitSymbol, string errorId, ref string messageId)
         {
-            string pattern = "^" + classHead + LimitedInputText.SymbolRegexEscap(permitSymbol, Properties.Settings.Default.RegexEscapeWords) + "]*$";
+            string pattern = "^" + classHead + LimitedInputText.SymbolRegexEscap(permitSymbol, Properties.Settings.Default.RegexEscapeWords) + "]*\\z";
             if (!Regex.IsMatch(text, pattern))
             {
                 messageId = errorId;
@@ -156,7 +156,7 @@ namespace NetworkMoniteringnitGardevo
         private bool validateRange(string text, int min, int max, string errorId, ref string messageId)
         {
             int value;
-            if (!Regex.IsMatch(text, "^[0-9]{1,5}$") || !int.TryParse(text, out value) || value < min || value > max)
+            if (!Regex.IsMatch(text, @"^[0-9]{1,5}\z") || !int.TryParse(text, out value) || value < min || value > max)
             {
                 messageId = errorId;
                 return false;
@@ -165,11 +165,12 @@ namespace NetworkMoniteringnitGardevo
         }
 
         /// <summary>
-        /// 10進4組のIPv4アドレスを解析する。形式が違えばnull
+        /// 10進4組のIPv4アドレスを解析する。形式が違えば（先頭が0の組を含む）null
+        /// 先頭の0を許さないので、同じアドレスの文字列は一通りになる
         /// </summary>
         private byte[] parseIPv4(string address)
         {
-            if (address == null || !Regex.IsMatch(address, @"^[0-9]{1,3}(\.[0-9]{1,3}){3}$"))
+            if (address == null || !Regex.IsMatch(address, @"^(0|[1-9][0-9]{0,2})(\.(0|[1-9][0-9]{0,2})){3}\z"))
             {
                 return null;
             }
