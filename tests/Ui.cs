@@ -193,6 +193,17 @@ namespace NetworkMoniteringnitGardevo.Tests
             return main;
         }
 
+        public void ClickMenu(string item)
+        {
+            Ui.Get<ToolStripMenuItem>(this, item).PerformClick();
+        }
+
+        /// <summary>"title|message" as a dialog of the program shows it.</summary>
+        public string Dialog(string titleId, string messageId)
+        {
+            return (titleId.StartsWith("AS") ? dsAileConfig.getMessageTitle(titleId) : titleId) + "|" + dsAileConfig.getMessage(messageId);
+        }
+
         public T Screen<T>(int index) where T : BaseControl
         {
             Assert.Equal(index, Array.IndexOf(Ui.Get<BaseControl[]>(this, "mainControls"), getViewingMainControl()));
