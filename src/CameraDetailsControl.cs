@@ -1951,7 +1951,7 @@ namespace NetworkMoniteringnitGardevo
             DictionaryEntry selectedRes = new DictionaryEntry("", "");
             DictionaryEntry selectedFra = new DictionaryEntry("", "");
             DictionaryEntry selectedCh = new DictionaryEntry("", "");
-            NetworkConfig networkConfig = new NetworkConfig();
+            NetworkConfig networkConfig = new NetworkConfig("", "", "");
 
             if (cmbCameraMaker.SelectedItem != null)
             {

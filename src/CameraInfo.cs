@@ -53,7 +53,7 @@ namespace NetworkMoniteringnitGardevo
         public string UnitChannel = "";
         public string StreamPath = "";
         public string HttpPort = "";
-        public string RtspPort = "";
+        public string RtspPort = "0";
         public string AspectRatio = "";
 
         public CameraInfo()
