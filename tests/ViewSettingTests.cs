@@ -1,7 +1,9 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using System.Windows.Forms;
 using NetworkMoniteringnitGardevo.Properties;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace NetworkMoniteringnitGardevo.Tests
@@ -102,6 +104,40 @@ namespace NetworkMoniteringnitGardevo.Tests
                 Assert.Equal(3, Ui.Shown.Count);
                 Assert.Null(Ui.ZipSection(main.ZipPath, Resources.CUSTOMSEQUENCECONFIG));
                 Assert.Equal("8", (string)Ui.ZipSection(main.ZipPath, Resources.VIEWCONFIG)["startViewer"]);
+                main.Close();
+            });
+        }
+    
+        [Fact]
+        public void ViewerPositionsOfferTheRegisteredCamerasAndFollowTheirMac()
+        {
+            Ui.Run(() =>
+            {
+                TestMain main = TestMain.Open();
+                List<CameraInfo> cameras = new List<CameraInfo> {
+                    new CameraInfo { ID = "1", Name = "A", Mac = "02:00:00:00:00:01" },
+                    new CameraInfo { ID = "2", Name = "B", Mac = "02:00:00:00:00:02" } };
+                main.writeCameraConfigWithViewConfig(cameras, 1);
+                ViewSettingControl view = openViewSetting(main);
+                List<ComboBox> positions = Ui.Get<List<ComboBox>>(Ui.Get<ViewerSettingControl>(view, "viewerSettingControl"), "cmbViewerCameras");
+                Assert.Equal(Settings.Default.CameraMaxNumber, positions.Count);
+                Assert.Equal(new[] { "1CH A", "2CH B", "カメラなし" }, positions.Take(3).Select(p => p.Text));
+                positions[2].SelectedIndex = positions[2].FindStringExact("1CH A");
+                Ui.Click(view, "btnSaveConfigure");
+                JToken saved = Ui.ZipSection(main.ZipPath, Resources.VIEWCONFIG)["viewerCameraInfo"];
+                Assert.Equal(new[] { "1:02:00:00:00:00:01", "2:02:00:00:00:00:02", "1:02:00:00:00:00:01", ":" },
+                    saved.Take(4).Select(p => (string)p["cameraNo"] + ":" + (string)p["cameraMac"]));
+
+                // A camera saved with another MAC takes its viewer positions along.
+                cameras[0].Mac = "02:00:00:00:00:09";
+                main.writeCameraConfigWithViewConfig(cameras, 0);
+                main.ClickMenu("mnuCameraSetting");
+                view = openViewSetting(main);
+                positions = Ui.Get<List<ComboBox>>(Ui.Get<ViewerSettingControl>(view, "viewerSettingControl"), "cmbViewerCameras");
+                Assert.Equal(new[] { "1CH A", "2CH B", "1CH A" }, positions.Take(3).Select(p => p.Text));
+                Ui.Shown.Clear();
+                main.ClickMenu("mnuCameraSetting");
+                Assert.Empty(Ui.Shown);
                 main.Close();
             });
         }
