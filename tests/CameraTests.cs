@@ -206,5 +206,39 @@ namespace NetworkMoniteringnitGardevo.Tests
                 main.Close();
             });
         }
+    
+        [Fact]
+        public void SavedCamerasReopenUnderTheirMakerBranchWithTheSaveRulesApplied()
+        {
+            Ui.Run(() =>
+            {
+                TestMain main = TestMain.Open();
+                // A non-BB model chosen under the BB maker is stored as plain Panasonic.
+                CameraDetailsControl details = openDetails(main, "btnAddCamera");
+                fill(details, "Panasonic(BB)", "WV-NP502", "P1", "192.168.0.51");
+                Ui.Click(details, "btnConfirm");
+                // A Sony 6th generation camera has no plain HTTP mode: it is stored as RTSP over HTTP.
+                details = openDetails(main, "btnAddCamera");
+                fill(details, "SONY(第6世代)", "SNC-VB640", "S1", "192.168.0.52");
+                Ui.Select(details, "cmbDeliveryFormat", "ストリーム1 H.264(HTTP)");
+                Ui.Click(details, "btnConfirm");
+                details = openDetails(main, "btnAddCamera");
+                fill(details, "JVCケンウッド(VN-H)", "VN-H37", "J1", "192.168.0.53");
+                Ui.Click(details, "btnConfirm");
+                JToken saved = savedCameras(main);
+                Assert.Equal(new[] { "1", "5", "7" }, saved.Select(c => (string)c["Maker"]));
+                Assert.Equal(Settings.Default.H264OverHttpMode, (string)saved[1]["H264Mode"]);
+
+                details = openDetails(main, "btnEditCamera", 0);
+                Assert.Equal("Panasonic(BB):WV-NP502", Ui.Get<ComboBox>(details, "cmbCameraMaker").Text + ":" + Ui.Get<ComboBox>(details, "cmbModelName").Text);
+                Ui.Click(details, "btnBack");
+                details = openDetails(main, "btnEditCamera", 2);
+                Assert.Equal("JVCケンウッド(VN-H):VN-H37", Ui.Get<ComboBox>(details, "cmbCameraMaker").Text + ":" + Ui.Get<ComboBox>(details, "cmbModelName").Text);
+                Ui.Shown.Clear();
+                Ui.Click(details, "btnBack");
+                Assert.Empty(Ui.Shown);
+                main.Close();
+            });
+        }
     }
 }

@@ -72,5 +72,43 @@ namespace NetworkMoniteringnitGardevo.Tests
                 Assert.Equal(new[] { "起動エラー" }, Ui.Shown);
             });
         }
+    
+        [Fact]
+        public void StartRefusesASecondInstanceAndAWorkingFolderThatCannotBeMade()
+        {
+            Ui.Run(() =>
+            {
+                Ui.Fresh();
+                bool opened = false;
+                Ui.OnMainShown = main => { opened = true; main.Close(); };
+                string work = Path.Combine(Settings.Default.AppDataDirectory, Settings.Default.WellatiaConfigWorkingDirectory);
+                Directory.Delete(work, true);
+                File.WriteAllText(work, "a file where the working folder goes");
+                try
+                {
+                    Ui.Call(typeof(Program), "Main");
+                }
+                finally
+                {
+                    File.Delete(work);
+                }
+
+
+                // This thread plays the instance already running; the start runs on another thread.
+                System.Threading.Mutex running = new System.Threading.Mutex(false, Application.ProductName);
+                running.WaitOne(0, false);
+                try
+                {
+                    Ui.OnNewThread(() => Ui.Call(typeof(Program), "Main"));
+                }
+                finally
+                {
+                    running.ReleaseMutex();
+                    Ui.OnMainShown = null;
+                }
+                Assert.False(opened);
+                Assert.Equal(new[] { "起動エラー", "起動エラー" }, Ui.Shown);
+            });
+        }
     }
 }

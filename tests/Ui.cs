@@ -61,6 +61,23 @@ namespace NetworkMoniteringnitGardevo.Tests
             }
         }
 
+        /// <summary>Runs an action on a new STA thread that answers its own dialogs, and waits for it.</summary>
+        public static void OnNewThread(Action action)
+        {
+            Thread thread = new Thread(() =>
+            {
+                using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 30 })
+                {
+                    timer.Tick += (s, e) => answerDialogs();
+                    timer.Start();
+                    action();
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+        }
+
         private static void answerDialogs()
         {
             foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
