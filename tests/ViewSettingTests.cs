@@ -88,6 +88,10 @@ namespace NetworkMoniteringnitGardevo.Tests
                 CustomSequenceConfig sequence = new CustomSequenceConfig(1, new List<CustomSequenceItem> { new CustomSequenceItem("2", 3) });
                 main.writeCustomSequenceConfig(sequence);
                 ViewSettingControl view = openViewSetting(main);
+                Ui.Click(view, "btnCustomSequence");
+                CustomSequenceSetting customSequence = main.Screen<CustomSequenceSetting>(Settings.Default.CustomSequenceConfigControlIndex);
+                Assert.Equal("する", Ui.Get<ComboBox>(customSequence, "cmbEnableCustomSequence").Text);
+                Ui.Click(customSequence, "btnBack");
 
                 // Cancel on the second question writes nothing.
                 Ui.Select(view, "cmbStartViewer", "2分割(縦)");
@@ -104,10 +108,13 @@ namespace NetworkMoniteringnitGardevo.Tests
                 Assert.Equal(3, Ui.Shown.Count);
                 Assert.Null(Ui.ZipSection(main.ZipPath, Resources.CUSTOMSEQUENCECONFIG));
                 Assert.Equal("8", (string)Ui.ZipSection(main.ZipPath, Resources.VIEWCONFIG)["startViewer"]);
+                // The custom sequence screen no longer shows the deleted steps.
+                Ui.Click(view, "btnCustomSequence");
+                Assert.Equal("しない*", Ui.Get<ComboBox>(customSequence, "cmbEnableCustomSequence").Text);
                 main.Close();
             });
         }
-    
+
         [Fact]
         public void ViewerPositionsOfferTheRegisteredCamerasAndFollowTheirMac()
         {
