@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -31,9 +32,7 @@ namespace NetworkMoniteringnitGardevo.Tests
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             Thread thread = new Thread(() =>
             {
-                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 30 };
-                timer.Tick += (s, e) => answerDialogs();
-                timer.Start();
+                startAnswering();
                 foreach (Action action in work.GetConsumingEnumerable())
                 {
                     action();
@@ -66,10 +65,8 @@ namespace NetworkMoniteringnitGardevo.Tests
         {
             Thread thread = new Thread(() =>
             {
-                using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 30 })
+                using (startAnswering())
                 {
-                    timer.Tick += (s, e) => answerDialogs();
-                    timer.Start();
                     action();
                 }
             });
@@ -78,9 +75,18 @@ namespace NetworkMoniteringnitGardevo.Tests
             thread.Join();
         }
 
+        /// <summary>A timer on the calling thread that answers the dialogs shown in that thread's modal loops.</summary>
+        private static System.Windows.Forms.Timer startAnswering()
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 30 };
+            timer.Tick += (s, e) => answerDialogs();
+            timer.Start();
+            return timer;
+        }
+
         private static void answerDialogs()
         {
-            foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (!form.Visible || form.Tag != null)
                 {
@@ -109,14 +115,6 @@ namespace NetworkMoniteringnitGardevo.Tests
                     Shown.Add(form.Text);
                     form.Close();
                 }
-            }
-        }
-
-        private static IEnumerable<Form> Cast(this FormCollection forms)
-        {
-            foreach (Form form in forms)
-            {
-                yield return form;
             }
         }
 
@@ -191,15 +189,10 @@ namespace NetworkMoniteringnitGardevo.Tests
     public class TestMain : Form_Main
     {
         public string ZipPath = Path.GetFullPath("saved-config.zip");
-        public DialogResult SaveAsAnswer = DialogResult.OK;
-
         public override DialogResult saveAs()
         {
-            if (SaveAsAnswer == DialogResult.OK)
-            {
-                saveZipFileName = ZipPath;
-            }
-            return SaveAsAnswer;
+            saveZipFileName = ZipPath;
+            return DialogResult.OK;
         }
 
         public static TestMain Open()
