@@ -120,7 +120,6 @@ namespace NetworkMoniteringnitGardevo
         /// </summary>
         public virtual DialogResult saveAs()
         {
-            saveFileDialog.InitialDirectory = Path.GetFullPath(Path.Combine(Settings.Default.AppDataDirectory, Settings.Default.WellatiaConfigDirectory));
             DialogResult result = saveFileDialog.ShowDialog(this);
             if (result == DialogResult.OK)
             {
