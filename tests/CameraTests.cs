@@ -85,11 +85,13 @@ namespace NetworkMoniteringnitGardevo.Tests
                 Ui.Click(details, "btnConfirm");
                 Assert.Equal(new[] { "8080:" + mac, "80:" + secondMac }, savedCameras(main).Select(c => (string)c["Port"] + ":" + (string)c["Mac"]));
 
-                // Back on a new camera that was never saved drops it from the list.
+                // Back on a new camera that was never saved drops it from the list the camera list handed over.
+                List<CameraInfo> handed = Ui.Get<List<CameraInfo>>(main.getViewingMainControl(), "cameraConfig");
                 details = openDetails(main, "btnAddCamera");
                 Ui.Shown.Clear();
                 Ui.Click(details, "btnBack");
                 Assert.Empty(Ui.Shown);
+                Assert.Equal(2, handed.Count);
                 list = main.Screen<CameraConfigControl>(Settings.Default.CameraConfigControlIndex);
                 Assert.Equal(2, Ui.Get<ListBox>(list, "lstCamera").Items.Count);
                 main.Close();

@@ -103,10 +103,14 @@ namespace NetworkMoniteringnitGardevo.Tests
             Ui.Run(() =>
             {
                 TestMain main = TestMain.Open();
+                // A vertical start split with custom layout on, in tiles of 3 by 2.
                 main.ClickMenu("mnuViewSetting");
-                main.setCstmSeqControlParameter(true, 6, "vertical");
-                main.changeMainControl(Settings.Default.CustomSequenceConfigControlIndex);
-                CustomSequenceControl control = Ui.Get<CustomSequenceControl>(main.getViewingMainControl(), "CustomSequenceCtrl");
+                ViewSettingControl view = main.Screen<ViewSettingControl>(Settings.Default.ViewConfigControlIndex);
+                Ui.Select(view, "cmbStartViewer", "単画面(縦)");
+                Ui.Select(view, "cmbCustomLayoutUse", "する");
+                Ui.Select(view, "cmbCustomLayoutVSplit", "3分割");
+                Ui.Select(view, "cmbCustomLayoutHSplit", "2分割");
+                CustomSequenceControl control = openFromViewSetting(main, false);
                 Assert.Equal(new[] { "なし", "単画面(縦)", "2分割(縦)", "8分割(縦)", "カスタムレイアウト(縦)" }, items(step(control, "Type", 5)));
                 Ui.Select(control, "cmbViewType05", "カスタムレイアウト(縦)");
                 Assert.Equal(3, step(control, "Page", 5).Items.Count);

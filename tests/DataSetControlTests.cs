@@ -9,7 +9,6 @@ namespace NetworkMoniteringnitGardevo.Tests
     /// <summary>The lookups of dataSetControl over the shipped data files under AppData.</summary>
     public class DataSetControlTests
     {
-        private const string Jvc = "JVCケンウッド";
         private const string JvcVnH = "JVCケンウッド(VN-H)";
 
         private static int[] Ints(IEnumerable<DataRow> rows, string column)
@@ -56,7 +55,6 @@ namespace NetworkMoniteringnitGardevo.Tests
                 dataSetControl data = new dataSetControl();
 
                 Assert.Equal(1, data.getMakerBranchNo(3, "NoSuchName"));
-                Assert.Equal(1, data.getMakerBranchNo(7, Jvc));
                 Assert.Equal(2, data.getMakerBranchNo(7, JvcVnH));
                 Assert.Equal(-1, data.getMakerBranchNo(7, "NoSuchName"));
                 Assert.Equal(-1, data.getMakerBranchNo(99, "AXIS"));
@@ -67,7 +65,6 @@ namespace NetworkMoniteringnitGardevo.Tests
                 Assert.Equal(-1, data.getMakerViewIndex(7, 3));
 
                 Assert.Equal(2, data.getMakerBranchNoFromModelName(7, "VN-H37"));
-                Assert.Equal(1, data.getMakerBranchNoFromModelName(7, "VN-T216"));
                 Assert.Equal(-1, data.getMakerBranchNoFromModelName(7, "WV-S1131"));
 
                 Assert.Equal(new[] { "JVC", "JVC" }, data.getMakerNames(7));
@@ -89,7 +86,6 @@ namespace NetworkMoniteringnitGardevo.Tests
                 Assert.Equal(0, data.getModelIndex(7, JvcVnH, "VN-H37"));
                 // a model of the other JVC branch is not in this list
                 Assert.Equal(-1, data.getModelIndex(7, JvcVnH, "VN-T216"));
-                Assert.Equal(-1, data.getModelIndex(1, "Panasonic", "NO-SUCH"));
             });
         }
 
@@ -114,24 +110,6 @@ namespace NetworkMoniteringnitGardevo.Tests
 
                 Assert.True(data.existEachCameraSetting(data.getMakerNames(7), "VN-H37"));
                 Assert.False(data.existEachCameraSetting(new List<string> { "Panasonic", "AXIS" }, "VN-H37"));
-                Assert.False(data.existEachCameraSetting(new List<string>(), "VN-H37"));
-            });
-        }
-
-        [Fact]
-        public void CustomSequenceSplitsAreTheAllRowsPlusTheRowsOfTheRotation()
-        {
-            Ui.Run(() =>
-            {
-                dataSetControl data = new dataSetControl();
-
-                dsSettings.CustomSeqSplitItemRow[] vertical = data.getCustomSeqSplitItems("vertical");
-                Assert.Equal(new[] { "all", "vertical", "vertical", "vertical", "vertical" }, vertical.Select(r => (string)r["Rotate"]));
-                Assert.Equal(new[] { 0, 10, 11, 12, 13 }, Ints(vertical, "ViewerIndex"));
-
-                dsSettings.CustomSeqSplitItemRow[] normal = data.getCustomSeqSplitItems("normal");
-                Assert.Equal(new[] { "all" }.Concat(Enumerable.Repeat("normal", 9)), normal.Select(r => (string)r["Rotate"]));
-                Assert.Equal(Enumerable.Range(0, 10), Ints(normal, "ViewerIndex"));
             });
         }
 

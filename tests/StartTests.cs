@@ -17,7 +17,13 @@ namespace NetworkMoniteringnitGardevo.Tests
                 string work = Path.Combine(Settings.Default.AppDataDirectory, Settings.Default.WellatiaConfigWorkingDirectory);
                 string stale = Path.Combine(work, "stale.json");
                 File.WriteAllText(stale, "{}");
+                string config = Path.Combine(Settings.Default.AppDataDirectory, Settings.Default.WellatiaConfigDirectory);
+                if (Directory.Exists(config))
+                {
+                    Directory.Delete(config, true);
+                }
                 Settings.Default.wellatiaUploadIp = "changed";
+                Settings.Default.wellatiaDownloadPort = "changed";
                 string progressAtStart = null;
                 string[] screens = new string[3];
                 Ui.OnMainShown = main =>
@@ -38,7 +44,7 @@ namespace NetworkMoniteringnitGardevo.Tests
                 Assert.Equal(new[] { "ViewSettingControl", "CameraConfigControl", "CameraDetailsControl" }, screens);
                 Assert.Empty(Ui.Shown);
                 Assert.False(File.Exists(stale));
-                Assert.True(Directory.Exists(Path.Combine(Settings.Default.AppDataDirectory, Settings.Default.WellatiaConfigDirectory)));
+                Assert.True(Directory.Exists(config));
                 Assert.Equal(Settings.Default.DefaultIPAddress, Settings.Default.wellatiaUploadIp);
                 Assert.Equal(Settings.Default.DefaultPort, Settings.Default.wellatiaDownloadPort);
             });
@@ -69,7 +75,7 @@ namespace NetworkMoniteringnitGardevo.Tests
                     Ui.OnMainShown = null;
                 }
                 Assert.False(opened);
-                Assert.Equal(new[] { "起動エラー" }, Ui.Shown);
+                Assert.Equal(new[] { "起動エラー|必要なファイルが存在しないためアプリケーションを起動できません" }, Ui.Shown);
             });
         }
     
@@ -107,7 +113,9 @@ namespace NetworkMoniteringnitGardevo.Tests
                     Ui.OnMainShown = null;
                 }
                 Assert.False(opened);
-                Assert.Equal(new[] { "起動エラー", "起動エラー" }, Ui.Shown);
+                Assert.Equal(new[] {
+                    "起動エラー|他のアプリケーションで" + Environment.NewLine + "アプリの設定ファイルを編集中または参照しているため" + Environment.NewLine + "起動できません",
+                    "起動エラー|既に起動しているため起動できません" }, Ui.Shown);
             });
         }
     }

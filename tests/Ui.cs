@@ -94,7 +94,8 @@ namespace NetworkMoniteringnitGardevo.Tests
                 }
                 if (form is Form_Main)
                 {
-                    if (OnMainShown != null)
+                    // A test's own main window, left open by a failed test, is not the one the start opened.
+                    if (OnMainShown != null && !(form is TestMain))
                     {
                         form.Tag = "seen";
                         Action<Form_Main> onShown = OnMainShown;
@@ -112,7 +113,8 @@ namespace NetworkMoniteringnitGardevo.Tests
                 }
                 else
                 {
-                    Shown.Add(form.Text);
+                    // Mono's message box keeps its message in msgbox_text.
+                    Shown.Add(form.Text + "|" + Get<string>(form, "msgbox_text"));
                     form.Close();
                 }
             }

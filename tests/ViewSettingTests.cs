@@ -51,26 +51,27 @@ namespace NetworkMoniteringnitGardevo.Tests
                 }
                 Assert.False(File.Exists(main.ZipPath));
 
-                // A custom-layout start split needs custom layout on.
-                interval.Text = "30";
+                // A custom-layout start split needs custom layout on; 5 passes the interval check.
+                interval.Text = "5";
                 Ui.Select(view, "cmbStartViewer", "カスタムレイアウト");
                 Ui.Shown.Clear();
                 Ui.Click(view, "btnSaveConfigure");
                 Assert.Equal(main.Dialog("AS001ERR004", "AS004E003"), Ui.Shown[1]);
 
                 // A valid save asks, writes the zip and reports completion.
+                interval.Text = "60";
                 Ui.Select(view, "cmbStartViewer", "9分割");
                 Ui.Shown.Clear();
                 Ui.Click(view, "btnSaveConfigure");
                 Assert.Equal(new[] { main.Dialog(Resources.VIEWSETTING, "AS001I004"), main.Dialog(Resources.VIEWSETTING, "AS004I001") }, Ui.Shown);
-                Assert.Equal("30", (string)Ui.ZipSection(main.ZipPath, Resources.VIEWCONFIG)["viewSeqTime"]);
+                Assert.Equal("60", (string)Ui.ZipSection(main.ZipPath, Resources.VIEWCONFIG)["viewSeqTime"]);
                 Assert.Equal("1", (string)Ui.ZipSection(main.ZipPath, Resources.VIEWCONFIG)["startViewer"]);
                 Assert.Equal("1", (string)Ui.ZipSection(main.ZipPath, Resources.BACKGROUNDCOLOR)["color"]);
 
                 // Reopening shows the saved values, and leaving again asks nothing.
                 main.ClickMenu("mnuCameraSetting");
                 view = openViewSetting(main);
-                Assert.Equal("30", Ui.Get<TextBox>(view, "txtViewerSeqInterval").Text);
+                Assert.Equal("60", Ui.Get<TextBox>(view, "txtViewerSeqInterval").Text);
                 Assert.Equal("青", Ui.Get<ComboBox>(view, "cmbLiveviewerBackground").Text);
                 Ui.Shown.Clear();
                 main.ClickMenu("mnuCameraSetting");
