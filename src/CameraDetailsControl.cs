@@ -30,6 +30,7 @@ namespace NetworkMoniteringnitGardevo
         private List<CameraInfo> newCameraConfigList;
         private int index;
         private CameraInfo in_CameraInfo;
+        private bool isNewCamera;
 
         private int makerSelectedIndex = -1;
         private int b_makerSelectedIndex = -1;
@@ -931,9 +932,9 @@ namespace NetworkMoniteringnitGardevo
             // 設定破棄
             if(blRes)
             {
-                // An entry whose ID equals the list count is the last, newly appended slot.
+                // A camera added on the list screen is the last, newly appended slot.
                 // Discarding the edit removes it so no half-built camera stays in the list.
-                if (cameraConfigList[index].ID.Equals((cameraConfigList.Count).ToString()))
+                if (isNewCamera)
                 {
                     cameraConfigList.RemoveAt(index);
                 }
@@ -956,6 +957,7 @@ namespace NetworkMoniteringnitGardevo
             // replaces the element instead of editing it, so the original entries stay intact.
             newCameraConfigList = new List<CameraInfo>(cameraConfigList);
             this.index = index;
+            isNewCamera = cameraInfoList[index].ID.Equals("");
             in_CameraInfo = new CameraInfo(cameraConfigList[this.index]);
             // Everything except labels is disabled first. The handlers then enable what the chosen
             // maker and model allow.

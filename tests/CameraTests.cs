@@ -85,8 +85,14 @@ namespace NetworkMoniteringnitGardevo.Tests
                 Ui.Click(details, "btnConfirm");
                 Assert.Equal(new[] { "8080:" + mac, "80:" + secondMac }, savedCameras(main).Select(c => (string)c["Port"] + ":" + (string)c["Mac"]));
 
-                // Back on a new camera that was never saved drops it from the list the camera list handed over.
+                // Back on the last saved camera keeps it in the list the camera list handed over.
                 List<CameraInfo> handed = Ui.Get<List<CameraInfo>>(main.getViewingMainControl(), "cameraConfig");
+                details = openDetails(main, "btnEditCamera", 1);
+                Ui.Click(details, "btnBack");
+                Assert.Equal(2, handed.Count);
+
+                // Back on a new camera that was never saved drops it from that list.
+                handed = Ui.Get<List<CameraInfo>>(main.getViewingMainControl(), "cameraConfig");
                 details = openDetails(main, "btnAddCamera");
                 Ui.Shown.Clear();
                 Ui.Click(details, "btnBack");
