@@ -90,7 +90,7 @@ namespace NetworkMoniteringnitGardevo.Tests
         {
             string ascii = new string(Enumerable.Range(0x20, 0x5F).Select(i => (char)i).ToArray());
             // head of the character class as LimitedInputText and InputValidation build it
-            foreach (string[] c in new[] { new[] { "0-9a-zA-Z", UserSymbols }, new[] { "0-9a-zA-Z\\", UrlSymbols }, new[] { "0-9a-zA-Z", HostSymbols } })
+            foreach (string[] c in new[] { new[] { "0-9a-zA-Z", UserSymbols }, new[] { "0-9a-zA-Z\\", UrlSymbols }, new[] { "0-9a-zA-Z", HostSymbols }, new[] { "0-9a-zA-Z", "/\\" } })
             {
                 string body = c[0] + LimitedInputText.SymbolRegexEscap(c[1], Settings.Default.RegexEscapeWords);
                 string expected = new string(ascii.Where(ch => char.IsLetterOrDigit(ch) || c[1].IndexOf(ch) >= 0).ToArray());
