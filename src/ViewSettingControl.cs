@@ -204,7 +204,9 @@ namespace NetworkMoniteringnitGardevo
 
                     // A change in the Rotate column of the start split means existing custom
                     // sequences no longer match. They are deleted only after the user confirms a
-                    // second time. Cancel sets saveDialogResult to Cancel, and nothing is written.
+                    // second time and the save-as dialog gives OK. Cancel sets saveDialogResult to
+                    // Cancel, and nothing is written.
+                    bool deleteCustomSequence = false;
                     if (!si[0]["Rotate"].ToString().Equals(sr[0]["Rotate"].ToString()))
                     {
                         Console.WriteLine("Change Rotate");
@@ -217,10 +219,7 @@ namespace NetworkMoniteringnitGardevo
                         {
                             saveDialogResult = DialogResult.OK;
                             Console.WriteLine("Change OK");
-
-                            // The deletion happens here, before saveAs and writeViewerConfig
-                            // below. If saveAs is later cancelled, the sequences are already gone.
-                            m_main.deleteCustomSequenceConfig();
+                            deleteCustomSequence = true;
                         }
                         else
                         {
@@ -234,31 +233,34 @@ namespace NetworkMoniteringnitGardevo
                     ViewerConfig lay1afterViewerConfig = new ViewerConfig();
                     BackgroundColorConfig lay1afterbackgroundColorConfig = new BackgroundColorConfig();
                     setConfigOutDataForView(ref lay1afterViewerConfig, ref lay1afterbackgroundColorConfig);
-                    if (!beforeViewerConfig.customLayoutUse.Equals(afterViewerConfig.customLayoutUse))
-                    {
-                        Console.WriteLine("Change CustomLayout");
-
-                        // Sequence entries are adjusted only when custom layout is turned off,
-                        // that is when the value is "0". Turning it on leaves them as they are.
-                        if (afterViewerConfig.customLayoutUse == "0")
-                        {
-                            m_main.disableLayoutCustomSequenceConfig(lay1afterViewerConfig, true, false);
-                        }
-                    }
-                    // A different tile count, such as going from 6 to 4, makes the stored custom
-                    // sequences inconsistent, so their layouts are adjusted whether or not custom
-                    // layout is in use.
-                    if (beforeColLayout != afterColLayout)
-                    {
-                        Console.WriteLine("Change ViewCount");
-                        m_main.disableLayoutCustomSequenceConfig(lay1afterViewerConfig, false, true);
-                    }
-
-                    // Writing happens only if every confirmation gave OK and the save-as dialog
-                    // also gave OK. After that the controls are reloaded from the saved
-                    // configuration.
+                    // The custom sequences are deleted or adjusted and the view settings written only
+                    // if every confirmation gave OK and the save-as dialog also gave OK. After that
+                    // the controls are reloaded from the saved configuration.
                     if (saveDialogResult == DialogResult.OK && (m_main.saveAs() == DialogResult.OK))
                     {
+                        if (deleteCustomSequence)
+                        {
+                            m_main.deleteCustomSequenceConfig();
+                        }
+                        if (!beforeViewerConfig.customLayoutUse.Equals(afterViewerConfig.customLayoutUse))
+                        {
+                            Console.WriteLine("Change CustomLayout");
+
+                            // Sequence entries are adjusted only when custom layout is turned off,
+                            // that is when the value is "0". Turning it on leaves them as they are.
+                            if (afterViewerConfig.customLayoutUse == "0")
+                            {
+                                m_main.disableLayoutCustomSequenceConfig(lay1afterViewerConfig, true, false);
+                            }
+                        }
+                        // A different tile count, such as going from 6 to 4, makes the stored custom
+                        // sequences inconsistent, so their layouts are adjusted whether or not custom
+                        // layout is in use.
+                        if (beforeColLayout != afterColLayout)
+                        {
+                            Console.WriteLine("Change ViewCount");
+                            m_main.disableLayoutCustomSequenceConfig(lay1afterViewerConfig, false, true);
+                        }
                         m_main.writeViewerConfig(lay1afterViewerConfig, lay1afterbackgroundColorConfig);
                         m_main.saveAsZip();
                         initializeControls();
@@ -267,9 +269,14 @@ namespace NetworkMoniteringnitGardevo
                         completeForm.ShowDialog();
                         completeForm.Dispose();
                     }
+                    else
+                    {
+                        saveDialogResult = DialogResult.Cancel;
+                    }
                 }
                 else
                 {
+                    saveDialogResult = DialogResult.Cancel;
                     Form_Error frmError = new Form_Error(m_main.dsAileConfig.getMessageTitle("AS001ERR004"), message);
                     frmError.ShowDialog();
                     frmError.Dispose();

@@ -35,8 +35,12 @@ namespace NetworkMoniteringnitGardevo.Tests
             Ui.Run(() =>
             {
                 TestMain main = TestMain.Open();
-                // Unsaved view changes are saved before the screen opens.
+                // Unsaved view changes that fail their check keep view settings open.
                 main.ClickMenu("mnuViewSetting");
+                Ui.Get<TextBox>(main.getViewingMainControl(), "txtViewerSeqInterval").Text = "4";
+                Ui.Click(main.getViewingMainControl(), "btnCustomSequence");
+                Assert.IsType<ViewSettingControl>(main.getViewingMainControl());
+                // Unsaved view changes are saved before the screen opens.
                 Ui.Get<TextBox>(main.getViewingMainControl(), "txtViewerSeqInterval").Text = "20";
                 CustomSequenceControl control = openFromViewSetting(main, false);
                 Assert.Equal("20", (string)Ui.ZipSection(main.ZipPath, Resources.VIEWCONFIG)["viewSeqTime"]);
@@ -144,8 +148,13 @@ namespace NetworkMoniteringnitGardevo.Tests
                 main.readCustomSequenceConfig(ref stored);
                 Assert.Equal(new[] { "9:2", "9:1", "2:4" }, stored.customSeqList.Select(s => s.ViewTypeValue + ":" + s.Page).ToArray());
 
-                // Custom layout off: custom steps become the default step.
+                // Custom layout off: a cancelled save dialog leaves the steps, a save makes custom steps the default step.
                 Ui.Select(view, "cmbCustomLayoutUse", "しない");
+                main.SaveAnswer = DialogResult.Cancel;
+                Ui.Click(view, "btnSaveConfigure");
+                main.readCustomSequenceConfig(ref stored);
+                Assert.Equal(new[] { "9:2", "9:1", "2:4" }, stored.customSeqList.Select(s => s.ViewTypeValue + ":" + s.Page).ToArray());
+                main.SaveAnswer = DialogResult.OK;
                 Ui.Click(view, "btnSaveConfigure");
                 main.readCustomSequenceConfig(ref stored);
                 Assert.Equal(new[] { "0:1", "0:1", "2:4" }, stored.customSeqList.Select(s => s.ViewTypeValue + ":" + s.Page).ToArray());

@@ -186,15 +186,16 @@ namespace NetworkMoniteringnitGardevo.Tests
 
     /// <summary>
     /// The main window as the program opens it, except that the save dialog is answered with a zip
-    /// file of the test's choice.
+    /// file of the test's choice, or cancelled.
     /// </summary>
     public class TestMain : Form_Main
     {
         public string ZipPath = Path.GetFullPath("saved-config.zip");
+        public DialogResult SaveAnswer = DialogResult.OK;
         public override DialogResult saveAs()
         {
             saveZipFileName = ZipPath;
-            return DialogResult.OK;
+            return SaveAnswer;
         }
 
         public static TestMain Open()

@@ -104,6 +104,14 @@ namespace NetworkMoniteringnitGardevo.Tests
                 Assert.Equal(2, Ui.Shown.Count);
                 Assert.False(File.Exists(main.ZipPath));
 
+                // OK to both and a cancelled save dialog keep the custom sequences.
+                main.SaveAnswer = DialogResult.Cancel;
+                Ui.Click(view, "btnSaveConfigure");
+                CustomSequenceConfig stored = null;
+                main.readCustomSequenceConfig(ref stored);
+                Assert.NotNull(stored);
+                main.SaveAnswer = DialogResult.OK;
+
                 Ui.Shown.Clear();
                 Ui.Click(view, "btnSaveConfigure");
                 Assert.Equal(3, Ui.Shown.Count);
