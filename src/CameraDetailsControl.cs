@@ -926,7 +926,7 @@ namespace NetworkMoniteringnitGardevo
                 {
                     blRes = false;
                 }
-
+                confirmMessageBox.Dispose();
             }
 
             // 設定破棄

@@ -321,6 +321,7 @@ namespace NetworkMoniteringnitGardevo
                 {
                     result = false;         // Cancelなら戻る
                 }
+                alterSettingFormCf.Dispose();
             }
             return result;
         }

@@ -143,6 +143,7 @@ namespace NetworkMoniteringnitGardevo
                     //キャンセルの場合
                     retVal = false;
                 }
+                frmConfirmation.Dispose();
             }
             return retVal;
         }
@@ -225,6 +226,7 @@ namespace NetworkMoniteringnitGardevo
                         {
                             saveDialogResult = DialogResult.Cancel;
                         }
+                        reConfirmationForm.Dispose();
                     }
 
                     // A separate copy is built from the controls and used for both the layout
