@@ -42,7 +42,7 @@ namespace NetworkMoniteringnitGardevo {
 
         private void updateCurrentPageText() {
             // Shows the list page as 1-based.
-            this.lblCurrentViewListPage.Text = string.Format(string.Format("{0}ページ", cur_page + 1));
+            this.lblCurrentViewListPage.Text = string.Format("{0}ページ", cur_page + 1);
         }
 
         /// <summary>
@@ -75,8 +75,8 @@ namespace NetworkMoniteringnitGardevo {
             int i;
             for (i = 1; i <= MaxSequenceNumber; i++) {
                 //  ユニークな名前を作る
-                string viewTypeControlName = string.Format(string.Format("cmbViewType{0:D2}", i));
-                string viewPageComboControlName = string.Format(string.Format("cmbViewPage{0:D2}", i));
+                string viewTypeControlName = string.Format("cmbViewType{0:D2}", i);
+                string viewPageComboControlName = string.Format("cmbViewPage{0:D2}", i);
 
                 //  Controlを見つける
                 ComboBox viewTypeCombo = (ComboBox)(this.Controls[viewTypeControlName]);
@@ -125,7 +125,6 @@ namespace NetworkMoniteringnitGardevo {
         /// dropped and their stored values fall back to the first entry.
         /// </summary>
         private void setComboItemFromDataset(ComboBox cmbObj, DataRow[] setDataRows, string numberStr) {
-            int disp_i = 0;
             cmbObj.Items.Clear();
             foreach (DataRow viewtypeRow in setDataRows) {
                 if(viewtypeRow["ViewPerPage"].ToString().Equals("custom")) {
@@ -136,7 +135,6 @@ namespace NetworkMoniteringnitGardevo {
                 } else {
                     cmbObj.Items.Add(new CustomSeqTypeItemSet(viewtypeRow["Name"].ToString(), viewtypeRow["Value"].ToString(), viewtypeRow["ViewPerPage"].ToString(), numberStr));
                 }
-                disp_i++;
             }
             cmbObj.DisplayMember = "Name";
             cmbObj.ValueMember = "Value";
@@ -149,8 +147,8 @@ namespace NetworkMoniteringnitGardevo {
         public void setConfigOutDataForView(ref CustomSequenceConfig customSeqConfig) {
             List<CustomSequenceItem> seqConfigList = new List<CustomSequenceItem>();
             for (int i = 1; i <= MaxSequenceNumber; i++) {
-                string viewTypeControlName = string.Format(string.Format("cmbViewType{0:D2}", i));
-                string viewPageComboControlName = string.Format(string.Format("cmbViewPage{0:D2}", i));
+                string viewTypeControlName = string.Format("cmbViewType{0:D2}", i);
+                string viewPageComboControlName = string.Format("cmbViewPage{0:D2}", i);
 
                 ComboBox viewTypeCombo = (ComboBox)(this.Controls[viewTypeControlName]);
                 ComboBox viewPageCombo = (ComboBox)(this.Controls[viewPageComboControlName]);
@@ -241,10 +239,10 @@ namespace NetworkMoniteringnitGardevo {
         private void isVisibleViewList() {
             int i;
             for (i = 1; i <= MaxSequenceNumber; i++) {
-                string viewItemNumber = string.Format(string.Format("{0:D2}", i));
-                string labelSeq = string.Format(string.Format("lblSequence{0}", viewItemNumber));
-                string viewTypeControlName = string.Format(string.Format("cmbViewType{0}", viewItemNumber));
-                string viewPageComboControlName = string.Format(string.Format("cmbViewPage{0}", viewItemNumber));
+                string viewItemNumber = string.Format("{0:D2}", i);
+                string labelSeq = string.Format("lblSequence{0}", viewItemNumber);
+                string viewTypeControlName = string.Format("cmbViewType{0}", viewItemNumber);
+                string viewPageComboControlName = string.Format("cmbViewPage{0}", viewItemNumber);
 
                 ComboBox viewTypeCombo = (ComboBox)(this.Controls[viewTypeControlName]);
                 ComboBox viewPageCombo = (ComboBox)(this.Controls[viewPageComboControlName]);
@@ -295,7 +293,7 @@ namespace NetworkMoniteringnitGardevo {
         /// </summary>
         private void cmbViewType_SelectedIndexChanged(object sender, EventArgs e) {
             CustomSeqTypeItemSet item = ((ComboBox)sender).SelectedItem as CustomSeqTypeItemSet;
-            string viewPageComboControlName = string.Format(string.Format("cmbViewPage{0}", item.SeqNumber));
+            string viewPageComboControlName = string.Format("cmbViewPage{0}", item.SeqNumber);
             ComboBox viewPageCombo = (ComboBox)(this.Controls[viewPageComboControlName]);
 
             // -1 here is treated as "no previous page" and selects page 1.
