@@ -2503,8 +2503,8 @@ namespace NetworkMoniteringnitGardevo
                 // カメラメーカー
                 var cameraMaker = (DictionaryEntry)cmbCameraMaker.SelectedItem;
                 // カメラメーカーがMeLook3もしくはNECA6でない場合ユーザー名、パスワード認証
-                if (cameraMaker.Value.ToString().Equals(Properties.Settings.Default.cameraMakerMeLook3.ToString())
-                    || cameraMaker.Value.ToString().Equals(Properties.Settings.Default.cameraMakerNeca6.ToString()))
+                if (cameraMaker.Value.ToString().Equals(Properties.Settings.Default.cameraMakerMeLook3)
+                    || cameraMaker.Value.ToString().Equals(Properties.Settings.Default.cameraMakerNeca6))
                 {
                     // MeLook3 and NECA6 have no TV-PROXY authentication, so any entered credential
                     // is rejected.
@@ -2556,7 +2556,7 @@ namespace NetworkMoniteringnitGardevo
                     }
                 }
                 // カメラメーカーがNECA6の場合ユニット、カメラ必須
-                if (cameraMaker.Value.ToString().Equals(Properties.Settings.Default.cameraMakerNeca6.ToString()))
+                if (cameraMaker.Value.ToString().Equals(Properties.Settings.Default.cameraMakerNeca6))
                 {
                     if (cmbUnit.SelectedIndex == -1 || cmbUnit.SelectedItem==null)
                     {
@@ -2719,7 +2719,6 @@ namespace NetworkMoniteringnitGardevo
 
         private void txtCameraName_KeyPress(object sender, KeyPressEventArgs e)
         {
-            TextBox tb = (TextBox)sender;
             LimitedInputText.KeyPress_NumericAlphaPathLimitedSymbolCameraName(sender, e, permitInputSymbolCameraName, Properties.Settings.Default.RegexEscapeWords);
         }
 
@@ -2730,7 +2729,7 @@ namespace NetworkMoniteringnitGardevo
             // that would fire this handler again.
             sendControl.TextChanged -= new System.EventHandler(txtCameraName_TextChanged);
 
-            LimitedInputText.TextChange_NumericAlphaPathLimitedSymbolCameraName((TextBox)sender, e, permitInputSymbolCameraName, Properties.Settings.Default.RegexEscapeWords);
+            LimitedInputText.TextChange_NumericAlphaPathLimitedSymbolCameraName(sendControl, e, permitInputSymbolCameraName, Properties.Settings.Default.RegexEscapeWords);
 
             sendControl.TextChanged += new System.EventHandler(txtCameraName_TextChanged);
         }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using NetworkMoniteringnitGardevo.Properties;
-using NetworkMoniteringnitGardevo;
 
 namespace NetworkMoniteringnitGardevo
 {

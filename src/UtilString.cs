@@ -75,7 +75,7 @@ namespace NetworkMoniteringnitGardevo
         /// <param name="data">IP値 or 文字</param>
         /// <returns></returns>
         public static bool isIpFormat(string data){
-            if(data.Length - data.Replace(".".ToString(),"").Length != 3){
+            if(data.Length - data.Replace(".","").Length != 3){
                 return false;
             }
             string[] nums = data.Split('.');
