@@ -303,7 +303,7 @@ namespace NetworkMoniteringnitGardevo
                     setEditControlEnabled(true, framerateLabelPos, framerateComboPos);
 
                     // URIダイレクト
-                    if (cameraMaker.Value.ToString() == "17")
+                    if (cameraMaker.Value.ToString() == Properties.Settings.Default.cameraMakerUriDirect)
                     {
                         VisibleForUriDirect(true);
                         if (string.IsNullOrEmpty(this.txtStreamPath.Text))
@@ -1279,7 +1279,7 @@ namespace NetworkMoniteringnitGardevo
             }
 
             // マルチキャストアドレス
-            if (cameraInfo.RxType.Equals("1"))
+            if (cameraInfo.RxType.Equals(Properties.Settings.Default.RxTypeMulticastMode))
             {
                 if(!cameraInfo.MCAddress.Equals(""))
                 {
@@ -2306,7 +2306,7 @@ namespace NetworkMoniteringnitGardevo
                 saveInfo.MCReportPort = "0";
 
                 // URIダイレクト
-                if (defMaker.Value.ToString().Equals("17"))
+                if (defMaker.Value.ToString().Equals(Properties.Settings.Default.cameraMakerUriDirect))
                 {
                     // URI direct reuses the multicast and port fields. The host goes to MCAddress,
                     // the RTSP port to MCDataPort and the HTTP port to Port.

@@ -249,8 +249,9 @@ namespace NetworkMoniteringnitGardevo
                             Console.WriteLine("Change CustomLayout");
 
                             // Sequence entries are adjusted only when custom layout is turned off,
-                            // that is when the value is "0". Turning it on leaves them as they are.
-                            if (afterViewerConfig.customLayoutUse == "0")
+                            // that is when the value is CustomLayoutNoUseIndex. Turning it on leaves
+                            // them as they are.
+                            if (afterViewerConfig.customLayoutUse == Properties.Settings.Default.CustomLayoutNoUseIndex)
                             {
                                 m_main.disableLayoutCustomSequenceConfig(lay1afterViewerConfig, true, false);
                             }
@@ -640,7 +641,8 @@ namespace NetworkMoniteringnitGardevo
         }
 
         /// <summary>
-        /// Maps a start viewer value to a split value. 10 becomes "3", 11 becomes "8", and any
+        /// Maps a start viewer value to a split value. A single screen becomes the half split, and
+        /// the vertical single screen the vertical half split ("10" gives "3", "11" gives "8"). Any
         /// other value passes through as it is. int.Parse throws on "", which happens when
         /// cmbStartViewer has no selection.
         /// </summary>
@@ -650,11 +652,11 @@ namespace NetworkMoniteringnitGardevo
             int startViewOrder = int.Parse(startViewer);
             switch (startViewOrder)
             {
-                case 10:
-                    retStr = string.Format("{0}", 3);
+                case (int)ViewerSplit.VIEWER_SPLIT_SINGLE:
+                    retStr = string.Format("{0}", (int)ViewerSplit.VIEWER_SPLIT_HALF);
                     break;
-                case 11:
-                    retStr = string.Format("{0}", 8);
+                case (int)ViewerSplit.VIEWER_SPLIT_SINGLE_VR:
+                    retStr = string.Format("{0}", (int)ViewerSplit.VIEWER_SPLIT_HALF_VR);
                     break;
                 default:
                     retStr = string.Format("{0}", startViewOrder);
