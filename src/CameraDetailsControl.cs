@@ -909,10 +909,10 @@ namespace NetworkMoniteringnitGardevo
             }
             if (isAlterConfigContents(ctrl))
             {
-                string m_title = m_main.dsAileConfig.getMessageTitle("AS001CNF002");
+                string messageTitle = m_main.dsAileConfig.getMessageTitle("AS001CNF002");
                 string messageText = m_main.dsAileConfig.getMessage("AS001I007");
 
-                Form_Confirmation confirmMessageBox = new Form_Confirmation(m_title, new string[] { messageText });
+                Form_Confirmation confirmMessageBox = new Form_Confirmation(messageTitle, new string[] { messageText });
 
                 confirmMessageBox.btnOKEvent += new Form_Confirmation.OK(confirmOKEvent);
                 confirmMessageBox.btnCancelEvent += new Form_Confirmation.Cancel(confirmCancelEvent);

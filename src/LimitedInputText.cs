@@ -125,14 +125,14 @@ namespace NetworkMoniteringnitGardevo
         public static string SymbolRegexEscap(string symbol, string escapeSymbols)
         {
             string baseSymbol = symbol;
-            for (int num = 0; num < escapeSymbols.Length; num++)
+            for (int i = 0; i < escapeSymbols.Length; i++)
             {
-                string tmp = escapeSymbols[num].ToString();
+                string escapeSymbol = escapeSymbols[i].ToString();
                 //????????????????????????????????????????????????????????????\??????+????????????
-                string afterSymbol = "\\" + tmp;
+                string afterSymbol = "\\" + escapeSymbol;
                 // Each pass works on the output of the previous passes, so "\" comes first in
                 // escapeSymbols: backslashes added earlier would be doubled again.
-                baseSymbol = baseSymbol.Replace(tmp, afterSymbol);
+                baseSymbol = baseSymbol.Replace(escapeSymbol, afterSymbol);
             }
             return baseSymbol;
         }

@@ -36,11 +36,11 @@ namespace NetworkMoniteringnitGardevo
                 }else if (appStartupDiagnose()){
                     // Only files are removed here; subfolders of the config folder are left in
                     // place.
-                    foreach (string tempDataDir in Directory.GetFiles(Path.Combine(Settings.Default.AppDataDirectory, Settings.Default.WellatiaConfigDirectory)))
+                    foreach (string configFile in Directory.GetFiles(Path.Combine(Settings.Default.AppDataDirectory, Settings.Default.WellatiaConfigDirectory)))
                     {
-                        if (File.Exists(tempDataDir))
+                        if (File.Exists(configFile))
                         {
-                            File.Delete(tempDataDir);
+                            File.Delete(configFile);
                         }
                     }
                     try{
@@ -80,10 +80,10 @@ namespace NetworkMoniteringnitGardevo
 
         private static void createWellatiaConfigDirectory()
         {
-            string uploadFile = Path.Combine(Settings.Default.AppDataDirectory, Settings.Default.WellatiaConfigDirectory);
-            if (!Directory.Exists(uploadFile))
+            string configDirectory = Path.Combine(Settings.Default.AppDataDirectory, Settings.Default.WellatiaConfigDirectory);
+            if (!Directory.Exists(configDirectory))
             {
-                Directory.CreateDirectory(uploadFile);
+                Directory.CreateDirectory(configDirectory);
             }
         }
 
@@ -94,19 +94,19 @@ namespace NetworkMoniteringnitGardevo
         private static bool createAppWorkingDirectory()
         {
             bool result = true;
-            string workFile = Path.Combine(Settings.Default.AppDataDirectory, Settings.Default.WellatiaConfigWorkingDirectory);
+            string workDirectory = Path.Combine(Settings.Default.AppDataDirectory, Settings.Default.WellatiaConfigWorkingDirectory);
             try{
-                if (Directory.Exists(workFile))
+                if (Directory.Exists(workDirectory))
                 {
-                    foreach (string tempDataDir in Directory.GetFiles(workFile))
+                    foreach (string workFile in Directory.GetFiles(workDirectory))
                     {
-                        File.Delete(tempDataDir);
+                        File.Delete(workFile);
                     }
                     // The recursive delete also removes subfolders, which the file loop above does
                     // not reach.
-                    Directory.Delete(workFile,true);
+                    Directory.Delete(workDirectory,true);
                 }
-                Directory.CreateDirectory(workFile);
+                Directory.CreateDirectory(workDirectory);
             }catch{
                 result = false;
             }
@@ -165,18 +165,18 @@ namespace NetworkMoniteringnitGardevo
 
         private static bool bodyConfigDiagnose()
         {
-            string f1 = getBodyConfigFilePath(Settings.Default.AudioSettingConfig);
-            string f2 = getBodyConfigFilePath(Settings.Default.PowerMenuConfig);
-            string f3 = getBodyConfigFilePath(Settings.Default.BodyDefaultSetting);
-            if (!File.Exists(f1))
+            string audioSettingFile = getBodyConfigFilePath(Settings.Default.AudioSettingConfig);
+            string powerMenuFile = getBodyConfigFilePath(Settings.Default.PowerMenuConfig);
+            string bodyDefaultSettingFile = getBodyConfigFilePath(Settings.Default.BodyDefaultSetting);
+            if (!File.Exists(audioSettingFile))
             {
                 return false;
             }
-            if (!File.Exists(f2))
+            if (!File.Exists(powerMenuFile))
             {
                 return false;
             }
-            if (!File.Exists(f3))
+            if (!File.Exists(bodyDefaultSettingFile))
             {
                 return false;
             }

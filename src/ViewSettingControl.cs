@@ -168,9 +168,9 @@ namespace NetworkMoniteringnitGardevo
             // Reset first, so that an early Cancel leaves the static result at Cancel for the
             // caller.
             saveDialogResult = DialogResult.Cancel;
-            string accountTitle = Properties.Resources.VIEWSETTING;
-            string[] accountMessage = { m_main.dsAileConfig.getMessage("AS001I004") };
-            Form_Confirmation confirmationForm = new Form_Confirmation(accountTitle, accountMessage);
+            string confirmationTitle = Properties.Resources.VIEWSETTING;
+            string[] confirmationMessage = { m_main.dsAileConfig.getMessage("AS001I004") };
+            Form_Confirmation confirmationForm = new Form_Confirmation(confirmationTitle, confirmationMessage);
             confirmationForm.btnOKEvent += new Form_Confirmation.OK(confirmOKEvent);
             confirmationForm.btnCancelEvent += new Form_Confirmation.Cancel(confirmCancelEvent);
 
